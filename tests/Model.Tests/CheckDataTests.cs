@@ -40,6 +40,7 @@ namespace Model.Tests
             }
             Assert.Equal(8, remark.Split('\n').Length - 1);
             Assert.Equal(string.Empty, Record("2001", "2001").CheckData());
+            Assert.Equal("起始时间不可为空！\r\n终止时间不可为空！\r\n", Record(null, null).CheckData(Years));
         }
 
         [Fact]
