@@ -29,8 +29,8 @@ namespace Model
                 record.DosCatalogNo = columns[2];
                 record.DosNo = columns[3];
                 record.DosName = columns[4];
-                record.StartTime = columns[5] ?? string.Empty;
-                record.TermTime = columns[6] ?? string.Empty;
+                record.StartTime = columns[5];
+                record.TermTime = columns[6];
                 record.DosStatus = columns[7];
                 string remark = record.CheckData(years);
                 Console.WriteLine("line " + (i + 1) + ": " + (remark.Length == 0 ? "OK" : remark.Replace("\r\n", " ").Trim()));
