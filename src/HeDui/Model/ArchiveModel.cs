@@ -1,7 +1,5 @@
 namespace Model
 {
-    using System;
-
     public class ArchiveModel
     {
         private string aclass;

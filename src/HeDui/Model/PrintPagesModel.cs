@@ -1,7 +1,5 @@
 namespace Model
 {
-    using System.Runtime.CompilerServices;
-
     public class PrintPagesModel
     {
         private string page1;

@@ -1,7 +1,5 @@
 namespace Model
 {
-    using System.Runtime.CompilerServices;
-
     public class ProvinceModel
     {
         private long id;

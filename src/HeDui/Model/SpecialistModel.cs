@@ -1,7 +1,5 @@
 namespace Model
 {
-    using System;
-
     public class SpecialistModel
     {
         private long id;

@@ -1,7 +1,6 @@
 namespace Model
 {
     using System;
-    using System.Runtime.CompilerServices;
 
     public class SpendinglistModel
     {

@@ -1,7 +1,5 @@
 namespace Model
 {
-    using System;
-
     public class jujibModel
     {
         private string acode;
