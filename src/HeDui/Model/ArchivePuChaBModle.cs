@@ -439,35 +439,35 @@ namespace Model
             string strRemark = string.Empty;
             if (string.IsNullOrEmpty(this.FondsName))
             {
-                strRemark += $"全宗名称不可为空！{"\r\n"}";
+                strRemark += "全宗名称不可为空！\r\n";
             }
             if (string.IsNullOrEmpty(this.FondsNo))
             {
-                strRemark += $"全宗号不可为空！{"\r\n"}";
+                strRemark += "全宗号不可为空！\r\n";
             }
             if (string.IsNullOrEmpty(this.DosCatalogNo))
             {
-                strRemark += $"案卷目录号不可为空！{"\r\n"}";
+                strRemark += "案卷目录号不可为空！\r\n";
             }
             if (string.IsNullOrEmpty(this.DosNo))
             {
-                strRemark += $"案卷号不可为空！{"\r\n"}";
+                strRemark += "案卷号不可为空！\r\n";
             }
             if (string.IsNullOrEmpty(this.DosName))
             {
-                strRemark += $"案卷名称不可为空！{"\r\n"}";
+                strRemark += "案卷名称不可为空！\r\n";
             }
             if (string.IsNullOrEmpty(this.StartTime))
             {
-                strRemark += $"起始时间不可为空！{"\r\n"}";
+                strRemark += "起始时间不可为空！\r\n";
             }
             if (string.IsNullOrEmpty(this.TermTime))
             {
-                strRemark += $"终止时间不可为空！{"\r\n"}";
+                strRemark += "终止时间不可为空！\r\n";
             }
             if (string.IsNullOrEmpty(this.DosStatus))
             {
-                strRemark += $"档案状况不可为空！{"\r\n"}";
+                strRemark += "档案状况不可为空！\r\n";
             }
             if (yeardictionary != null)
             {
@@ -505,16 +505,16 @@ namespace Model
                 }
                 if (!string.IsNullOrEmpty(this.startTime) && string.IsNullOrEmpty(this.field1))
                 {
-                    strRemark += $"起始时间无效！{"\r\n"}";
+                    strRemark += "起始时间无效！\r\n";
                 }
                 if (!string.IsNullOrEmpty(this.TermTime) && string.IsNullOrEmpty(this.field2))
                 {
-                    strRemark += $"终止时间无效！{"\r\n"}";
+                    strRemark += "终止时间无效！\r\n";
                 }
                 if (!string.IsNullOrEmpty(this.field1) && !string.IsNullOrEmpty(this.field2) && string.Compare(this.field2, this.field1) < 0)
                 {
                     if (this.field2.Substring(0, 4) != "0000")
-                        strRemark += $"终止时间不能小于起始时间！{"\r\n"}";
+                        strRemark += "终止时间不能小于起始时间！\r\n";
                 }
             }
             return strRemark;
