@@ -473,15 +473,15 @@ namespace Model
             {
                 if (this.startTime?.Length >= 6 && yeardictionary.ContainsKey(this.startTime.Substring(0, 6)))
                 {
-                    this.field1 = yeardictionary.ContainsKey(this.startTime.Substring(0, 6)) ? yeardictionary[this.startTime.Substring(0, 6)] : "";
+                    this.field1 = yeardictionary[this.startTime.Substring(0, 6)];
                 }
                 else if (this.startTime?.Length >= 5 && yeardictionary.ContainsKey(this.startTime.Substring(0, 5)))
                 {
-                    this.field1 = yeardictionary.ContainsKey(this.startTime.Substring(0, 5)) ? yeardictionary[this.startTime.Substring(0, 5)] : "";
+                    this.field1 = yeardictionary[this.startTime.Substring(0, 5)];
                 }
                 else if (this.startTime?.Length >= 4 && yeardictionary.ContainsKey(this.startTime.Substring(0, 4)))
                 {
-                    this.field1 = yeardictionary.ContainsKey(this.startTime.Substring(0, 4)) ? yeardictionary[this.startTime.Substring(0, 4)] : "";
+                    this.field1 = yeardictionary[this.startTime.Substring(0, 4)];
                 }
                 else
                 {
@@ -489,15 +489,15 @@ namespace Model
                 }
                 if (this.TermTime?.Length >= 6 && yeardictionary.ContainsKey(this.TermTime.Substring(0, 6)))
                 {
-                    this.field2 = yeardictionary.ContainsKey(this.TermTime.Substring(0, 6)) ? yeardictionary[this.TermTime.Substring(0, 6)] : "";
+                    this.field2 = yeardictionary[this.TermTime.Substring(0, 6)];
                 }
                 else if (this.TermTime?.Length >= 5 && yeardictionary.ContainsKey(this.TermTime.Substring(0, 5)))
                 {
-                    this.field2 = yeardictionary.ContainsKey(this.TermTime.Substring(0, 5)) ? yeardictionary[this.TermTime.Substring(0, 5)] : "";
+                    this.field2 = yeardictionary[this.TermTime.Substring(0, 5)];
                 }
                 else if (this.TermTime?.Length >= 4 && yeardictionary.ContainsKey(this.TermTime.Substring(0, 4)))
                 {
-                    this.field2 = yeardictionary.ContainsKey(this.TermTime.Substring(0, 4)) ? yeardictionary[this.TermTime.Substring(0, 4)] : "";
+                    this.field2 = yeardictionary[this.TermTime.Substring(0, 4)];
                 }
                 else
                 {
